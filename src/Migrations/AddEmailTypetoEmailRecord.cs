@@ -1,0 +1,12 @@
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using QuaneRix.RaldaTra.Data.Data;
+
+
+namespace QuaneRix.RaldaTra.Data.Migrations
+{
+    public partial class AddEmailTypetoEmailRecord : Migration
+    {
+    }
+}

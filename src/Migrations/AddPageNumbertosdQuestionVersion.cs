@@ -1,0 +1,8 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+namespace QuaneRix.RaldaTra.Data.Migrations
+{
+    public partial class AddPageNumbertosdQuestionVersion : Migration
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+namespace QuaneRix.RaldaTra.Data.Migrations
+{
+    public partial class AddSurveyTerminationMessagetoCampaign : Migration
+    {
+        public AddSurveyTerminationMessagetoCampaign()
+        {
+        }
+    }
+}

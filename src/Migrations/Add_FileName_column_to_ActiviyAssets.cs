@@ -1,0 +1,12 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using QuaneRix.RaldaTra.Data.Data;
+
+namespace QuaneRix.RaldaTra.Data.Migrations
+{
+    [DbContext(typeof(OpsDbContext))]
+    [Migration("20210825204918_Add_FileName_column_to_ActiviyAssets")]
+    public partial class Add_FileName_column_to_ActiviyAssets : Migration
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+namespace QuaneRix.RaldaTra.Data.Migrations
+{
+    public partial class Add_SurveyMedia_table : Microsoft.EntityFrameworkCore.Migrations.Migration
+    {
+    }
+}

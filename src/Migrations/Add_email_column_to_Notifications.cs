@@ -1,0 +1,13 @@
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using QuaneRix.RaldaTra.Data.Data;
+
+namespace QuaneRix.RaldaTra.Data.Migrations
+{
+    [DbContext(typeof(OpsDbContext))]
+    [Migration("20210720201131_Add_email_column_to_Notifications")]
+    public partial class Add_email_column_to_Notifications : Migration
+    {
+    }
+}

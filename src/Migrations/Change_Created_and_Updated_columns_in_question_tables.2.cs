@@ -1,0 +1,19 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+namespace QuaneRix.RaldaTra.Data.Migrations {
+    public partial class Change_Created_and_Updated_columns_in_question_tables : Migration {
+        /// <summary>
+        /// Names the three question tables whose Created and Updated columns this migration
+        /// changes.
+        /// </summary>
+        private string[] _tables = {"sdQuestion", "sdQuestionVersion", "sdQuestionAnswer"}; 
+
+        /// <summary>
+        /// The constructor has an empty body; this class defines no Up or Down steps.
+        /// </summary>
+        public Change_Created_and_Updated_columns_in_question_tables()
+        {
+        
+}
+    }
+}

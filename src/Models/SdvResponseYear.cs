@@ -1,0 +1,14 @@
+using Microsoft.EntityFrameworkCore;
+using System.Threading.Channels;
+
+namespace QuaneRix.RaldaTra.Data.Models
+{
+    /// <summary>
+    /// Keyless single-column row listing the years that have responses. A null year can appear.
+    /// </summary>
+    [Keyless]
+    public class SdvResponseYear
+    {
+        public int? ResponseYear { get; set; }
+    }
+}
