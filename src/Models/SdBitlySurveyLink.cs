@@ -2,6 +2,8 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 
+#nullable disable
+
 namespace QuaneRix.RaldaTra.Data.Models
 {
     [Table("sdBitlySurveyLinks")]

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 
+#nullable disable
+
 namespace QuaneRix.RaldaTra.Data.Models
 {
     /// <summary>
@@ -16,7 +18,7 @@ namespace QuaneRix.RaldaTra.Data.Models
         /// </summary>
         public SdJobDepartment()
         {
-            JobFunctions = new HashSet<JobFunction>();
+            JobFunctions = new HashSet<SdJobFunction>();
         }
 
         [Key]
@@ -51,6 +53,6 @@ namespace QuaneRix.RaldaTra.Data.Models
         /// mapping.
         /// </summary>
         [InverseProperty("JobDepartment")]
-        public virtual ICollection<JobFunction> JobFunctions { get; set; }
+        public virtual ICollection<SdJobFunction> JobFunctions { get; set; }
     }
 }

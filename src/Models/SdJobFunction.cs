@@ -2,6 +2,8 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 
+#nullable disable
+
 namespace QuaneRix.RaldaTra.Data.Models
 {
     /// <summary>
@@ -13,8 +15,7 @@ namespace QuaneRix.RaldaTra.Data.Models
         [Key]
         public int FunctionId { get; set; }
         /// <summary>
-        /// No navigation property is declared here, so this column is a plain integer on this
-        /// entity.
+        /// The foreign key of the JobDepartment navigation below.
         /// </summary>
         public int DeptId { get; set; }
         [Required]
@@ -40,5 +41,9 @@ namespace QuaneRix.RaldaTra.Data.Models
         /// Nullable, unlike the department order, so a function may have no defined position.
         /// </summary>
         public int? DisplayOrder { get; set; }
+
+        [ForeignKey(nameof(DeptId))]
+        [InverseProperty(nameof(SdJobDepartment.JobFunctions))]
+        public virtual SdJobDepartment JobDepartment { get; set; }
     }
 }

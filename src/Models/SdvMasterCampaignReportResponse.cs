@@ -2,6 +2,8 @@ using System.Threading.Channels;
 
 using Microsoft.EntityFrameworkCore;
 
+#nullable disable
+
 namespace QuaneRix.RaldaTra.Data.Models
 {
     /// <summary>

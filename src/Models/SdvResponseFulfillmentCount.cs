@@ -1,6 +1,8 @@
 using Microsoft.EntityFrameworkCore;
 using System.Threading.Channels;
 
+#nullable disable
+
 namespace QuaneRix.RaldaTra.Data.Models
 {
     /// <summary>

@@ -1,0 +1,7 @@
+namespace QuaneRix.RaldaTra.Data {
+    /// <summary>
+    /// Marks the email-specific payload types that SendEmailRequest&lt;T&gt; carries.
+    /// </summary>
+    public interface ISendEmailRequest {
+    }
+}
