@@ -1,11 +1,14 @@
 // Opens OpsDbContext on SQLite in memory (standing in for SQL Server), saves and re-reads a few
-// entities, runs the raw-SQL helpers and prints an email-send request as JSON.
+// entities, runs the raw-SQL helpers, prints an email-send request as JSON and prints the SQL
+// Server script of all migrations.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.Json;
 using Microsoft.Data.Sqlite;
 using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
 using QuaneRix.RaldaTra.Data;
 using QuaneRix.RaldaTra.Data.Data;
 using QuaneRix.RaldaTra.Data.Models;
@@ -70,6 +73,13 @@ var request = new SendEmailRequest<SendSurveyInvitesRequest>
     Payload = new SendSurveyInvitesRequest { EmailLaunchId = 42 },
 };
 Console.WriteLine($"Send request: {JsonSerializer.Serialize(request)}");
+
+// The SQL Server provider writes the script of every migration without opening a connection.
+using (var sqlServer = new OpsDbContext(new DbContextOptionsBuilder<OpsDbContext>().UseSqlServer().Options))
+{
+    Console.WriteLine("Migration script for SQL Server:");
+    Console.WriteLine(sqlServer.GetService<IMigrator>().GenerateScript());
+}
 
 // SQLite hands integer columns back as Int64, so the typed target reads long.
 internal class CampaignRow

@@ -1,5 +1,6 @@
 using System;
 using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Migrations;
 using QuaneRix.RaldaTra.Data.Data;
 
@@ -14,6 +15,11 @@ namespace QuaneRix.RaldaTra.Data.Migrations
     [Migration("20210510193504_Make SurveyAppearance.Content nvarchar(max)")]
     public class MakeSurveyAppearanceContentnvarcharmax : Migration
     {
+        /// <summary>
+        /// The snapshot's model, which maps the Collateral table that the data operations touch.
+        /// </summary>
+        public override IModel TargetModel => new OpsDbContextModelSnapshot().Model;
+
         /// <summary>
         /// Widens SurveyAppearances.Content to unlimited length, then rewrites the seeded
         /// CreatedDateTime of Collateral rows 1 to 17 to match the model snapshot.

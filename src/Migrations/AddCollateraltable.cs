@@ -1,5 +1,6 @@
 using System;
 using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Migrations;
 using QuaneRix.RaldaTra.Data.Data;
 
@@ -13,6 +14,11 @@ namespace QuaneRix.RaldaTra.Data.Migrations
     [Migration("20210407165640_Add Collateral table")]
     public partial class AddCollateraltable : Migration
     {
+        /// <summary>
+        /// The snapshot's model, which maps the Collateral table that the data operations touch.
+        /// </summary>
+        public override IModel TargetModel => new OpsDbContextModelSnapshot().Model;
+
         /// <summary>
         /// Builds the up.
         /// </summary>

@@ -16,7 +16,7 @@ namespace QuaneRix.RaldaTra.Data.Migrations
             // migration, not their real send time.
             migrationBuilder.AddColumn<DateTime>(
                 name: "CreatedDateTime",
-                table: "EmailRecord",
+                table: "EmailRecords",
                 type: "datetime2",
                 nullable: false,
                 defaultValueSql: "getdate()");
@@ -30,7 +30,7 @@ namespace QuaneRix.RaldaTra.Data.Migrations
         {
             migrationBuilder.DropColumn(
                 name: "CreatedDateTime",
-                table: "EmailRecord");
+                table: "EmailRecords");
         }
     }
 }

@@ -8,11 +8,28 @@ namespace QuaneRix.RaldaTra.Data.Migrations {
     [Migration("20210316041602_Add_PrimaryColor_Column")]
     public partial class Add_PrimaryColor_Column : Migration {
         /// <summary>
-        /// Empty constructor; migration work sits in other partial parts, found via the DbContext
-        /// and Migration attributes.
+        /// Empty constructor; EF finds the migration through the DbContext and Migration
+        /// attributes.
         /// </summary>
         public Add_PrimaryColor_Column()
         {
+        }
+
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.AddColumn<string>(
+                name: "PrimaryColor",
+                table: "sdSurvey",
+                type: "nvarchar(20)",
+                maxLength: 20,
+                nullable: true);
+        }
+
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DropColumn(
+                name: "PrimaryColor",
+                table: "sdSurvey");
         }
     }
 }

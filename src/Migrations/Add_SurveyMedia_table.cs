@@ -1,11 +1,424 @@
+using System;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Migrations;
+using QuaneRix.RaldaTra.Data.Data;
 
 #nullable disable
 
 namespace QuaneRix.RaldaTra.Data.Migrations
 {
+    [DbContext(typeof(OpsDbContext))]
+    [Migration("20210429174350_Add_SurveyMedia_table")]
     public partial class Add_SurveyMedia_table : Migration
     {
+        /// <summary>
+        /// The snapshot's model: the Down of the next migration, which updates Collateral rows,
+        /// runs against this migration's target model.
+        /// </summary>
+        public override IModel TargetModel => new OpsDbContextModelSnapshot().Model;
+
+        /// <summary>
+        /// Creates SurveyMedia, then moves the survey and question audit columns to datetime2 and
+        /// lets the update pair be null; Down reverses each step.
+        /// </summary>
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.CreateTable(
+                name: "SurveyMedia",
+                columns: table => new
+                {
+                    SurveyMediaId = table.Column<int>(type: "int", nullable: false)
+                        .Annotation("SqlServer:Identity", "1, 1"),
+                    MediaTypeId = table.Column<int>(type: "int", nullable: false),
+                    FileName = table.Column<string>(type: "nvarchar(1000)", maxLength: 1000, nullable: false),
+                    FullPath = table.Column<string>(type: "nvarchar(1000)", maxLength: 1000, nullable: false),
+                    CreatedUserName = table.Column<string>(type: "nvarchar(50)", maxLength: 50, nullable: false),
+                    CreatedDateTime = table.Column<DateTime>(type: "datetime2", nullable: false),
+                    UpdatedUserName = table.Column<string>(type: "nvarchar(50)", maxLength: 50, nullable: true),
+                    UpdatedDateTime = table.Column<DateTime>(type: "datetime2", nullable: true)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_SurveyMedia", x => x.SurveyMediaId);
+                });
+
+            migrationBuilder.AlterColumn<System.DateTime>(
+                name: "CreatedDateTime",
+                table: "sdQuestion",
+                type: "datetime2",
+                nullable: false,
+                defaultValueSql: "(getdate())",
+                oldClrType: typeof(System.DateTime),
+                oldType: "datetime",
+                oldDefaultValueSql: "(getdate())");
+
+            migrationBuilder.AlterColumn<System.DateTime>(
+                name: "UpdatedDateTime",
+                table: "sdQuestion",
+                type: "datetime2",
+                nullable: true,
+                defaultValueSql: "(getdate())",
+                oldClrType: typeof(System.DateTime),
+                oldType: "datetime",
+                oldDefaultValueSql: "(getdate())");
+
+            migrationBuilder.AlterColumn<string>(
+                name: "UpdatedUserName",
+                table: "sdQuestion",
+                type: "varchar(50)",
+                unicode: false,
+                maxLength: 50,
+                nullable: true,
+                oldClrType: typeof(string),
+                oldType: "varchar(50)",
+                oldUnicode: false,
+                oldMaxLength: 50,
+                oldDefaultValue: "");
+
+            migrationBuilder.AlterColumn<System.DateTime>(
+                name: "CreatedDateTime",
+                table: "sdQuestionAnswer",
+                type: "datetime2",
+                nullable: false,
+                defaultValueSql: "(getdate())",
+                oldClrType: typeof(System.DateTime),
+                oldType: "datetime",
+                oldDefaultValueSql: "(getdate())");
+
+            migrationBuilder.AlterColumn<System.DateTime>(
+                name: "UpdatedDateTime",
+                table: "sdQuestionAnswer",
+                type: "datetime2",
+                nullable: true,
+                defaultValueSql: "(getdate())",
+                oldClrType: typeof(System.DateTime),
+                oldType: "datetime",
+                oldDefaultValueSql: "(getdate())");
+
+            migrationBuilder.AlterColumn<string>(
+                name: "UpdatedUserName",
+                table: "sdQuestionAnswer",
+                type: "varchar(50)",
+                unicode: false,
+                maxLength: 50,
+                nullable: true,
+                oldClrType: typeof(string),
+                oldType: "varchar(50)",
+                oldUnicode: false,
+                oldMaxLength: 50,
+                oldDefaultValue: "");
+
+            migrationBuilder.AlterColumn<System.DateTime>(
+                name: "CreatedDateTime",
+                table: "sdQuestionVersion",
+                type: "datetime2",
+                nullable: false,
+                defaultValueSql: "(getdate())",
+                oldClrType: typeof(System.DateTime),
+                oldType: "datetime",
+                oldDefaultValueSql: "(getdate())");
+
+            migrationBuilder.AlterColumn<System.DateTime>(
+                name: "UpdatedDateTime",
+                table: "sdQuestionVersion",
+                type: "datetime2",
+                nullable: true,
+                defaultValueSql: "(getdate())",
+                oldClrType: typeof(System.DateTime),
+                oldType: "datetime",
+                oldDefaultValueSql: "(getdate())");
+
+            migrationBuilder.AlterColumn<string>(
+                name: "UpdatedUserName",
+                table: "sdQuestionVersion",
+                type: "varchar(50)",
+                unicode: false,
+                maxLength: 50,
+                nullable: true,
+                oldClrType: typeof(string),
+                oldType: "varchar(50)",
+                oldUnicode: false,
+                oldMaxLength: 50,
+                oldDefaultValue: "");
+
+            migrationBuilder.AlterColumn<System.DateTime>(
+                name: "CreatedDateTime",
+                table: "sdSurvey",
+                type: "datetime2",
+                nullable: false,
+                defaultValueSql: "(getdate())",
+                oldClrType: typeof(System.DateTime),
+                oldType: "datetime",
+                oldDefaultValueSql: "(getdate())");
+
+            migrationBuilder.AlterColumn<System.DateTime>(
+                name: "UpdatedDateTime",
+                table: "sdSurvey",
+                type: "datetime2",
+                nullable: true,
+                defaultValueSql: "(getdate())",
+                oldClrType: typeof(System.DateTime),
+                oldType: "datetime",
+                oldDefaultValueSql: "(getdate())");
+
+            migrationBuilder.AlterColumn<string>(
+                name: "UpdatedUserName",
+                table: "sdSurvey",
+                type: "varchar(50)",
+                unicode: false,
+                maxLength: 50,
+                nullable: true,
+                oldClrType: typeof(string),
+                oldType: "varchar(50)",
+                oldUnicode: false,
+                oldMaxLength: 50,
+                oldDefaultValue: "");
+
+            migrationBuilder.AlterColumn<System.DateTime>(
+                name: "CreatedDateTime",
+                table: "sdSurveyDetail",
+                type: "datetime2",
+                nullable: false,
+                defaultValueSql: "(getdate())",
+                oldClrType: typeof(System.DateTime),
+                oldType: "datetime",
+                oldDefaultValueSql: "(getdate())");
+
+            migrationBuilder.AlterColumn<System.DateTime>(
+                name: "UpdatedDateTime",
+                table: "sdSurveyDetail",
+                type: "datetime2",
+                nullable: true,
+                defaultValueSql: "(getdate())",
+                oldClrType: typeof(System.DateTime),
+                oldType: "datetime",
+                oldDefaultValueSql: "(getdate())");
+
+            migrationBuilder.AlterColumn<string>(
+                name: "UpdatedUserName",
+                table: "sdSurveyDetail",
+                type: "varchar(50)",
+                unicode: false,
+                maxLength: 50,
+                nullable: true,
+                oldClrType: typeof(string),
+                oldType: "varchar(50)",
+                oldUnicode: false,
+                oldMaxLength: 50,
+                oldDefaultValue: "");
+
+            migrationBuilder.AlterColumn<System.DateTime>(
+                name: "CreatedDateTime",
+                table: "sdSurveyHistory",
+                type: "datetime2",
+                nullable: false,
+                defaultValueSql: "(getdate())",
+                oldClrType: typeof(System.DateTime),
+                oldType: "datetime",
+                oldDefaultValueSql: "(getdate())");
+
+            migrationBuilder.AlterColumn<System.DateTime>(
+                name: "UpdatedDateTime",
+                table: "sdSurveyHistory",
+                type: "datetime2",
+                nullable: true,
+                defaultValueSql: "(getdate())",
+                oldClrType: typeof(System.DateTime),
+                oldType: "datetime",
+                oldDefaultValueSql: "(getdate())");
+
+            migrationBuilder.AlterColumn<string>(
+                name: "UpdatedUserName",
+                table: "sdSurveyHistory",
+                type: "varchar(50)",
+                unicode: false,
+                maxLength: 50,
+                nullable: true,
+                oldClrType: typeof(string),
+                oldType: "varchar(50)",
+                oldUnicode: false,
+                oldMaxLength: 50,
+                oldDefaultValue: "");
+
+            migrationBuilder.AlterColumn<System.DateTime>(
+                name: "CreatedDateTime",
+                table: "sdSurveyLabel",
+                type: "datetime2",
+                nullable: false,
+                defaultValueSql: "(getdate())",
+                oldClrType: typeof(System.DateTime),
+                oldType: "datetime",
+                oldDefaultValueSql: "(getdate())");
+
+            migrationBuilder.AlterColumn<System.DateTime>(
+                name: "UpdatedDateTime",
+                table: "sdSurveyLabel",
+                type: "datetime2",
+                nullable: true,
+                defaultValueSql: "(getdate())",
+                oldClrType: typeof(System.DateTime),
+                oldType: "datetime",
+                oldDefaultValueSql: "(getdate())");
+
+            migrationBuilder.AlterColumn<string>(
+                name: "UpdatedUserName",
+                table: "sdSurveyLabel",
+                type: "varchar(50)",
+                unicode: false,
+                maxLength: 50,
+                nullable: true,
+                oldClrType: typeof(string),
+                oldType: "varchar(50)",
+                oldUnicode: false,
+                oldMaxLength: 50,
+                oldDefaultValue: "");
+
+            migrationBuilder.AlterColumn<System.DateTime>(
+                name: "CreatedDateTime",
+                table: "sdSurveyLabelProcess",
+                type: "datetime2",
+                nullable: false,
+                defaultValueSql: "(getdate())",
+                oldClrType: typeof(System.DateTime),
+                oldType: "datetime",
+                oldDefaultValueSql: "(getdate())");
+
+            migrationBuilder.AlterColumn<System.DateTime>(
+                name: "UpdatedDateTime",
+                table: "sdSurveyLabelProcess",
+                type: "datetime2",
+                nullable: true,
+                defaultValueSql: "(getdate())",
+                oldClrType: typeof(System.DateTime),
+                oldType: "datetime",
+                oldDefaultValueSql: "(getdate())");
+
+            migrationBuilder.AlterColumn<string>(
+                name: "UpdatedUserName",
+                table: "sdSurveyLabelProcess",
+                type: "nvarchar(100)",
+                maxLength: 100,
+                nullable: true,
+                oldClrType: typeof(string),
+                oldType: "nvarchar(100)",
+                oldMaxLength: 100,
+                oldDefaultValue: "");
+
+            migrationBuilder.AlterColumn<System.DateTime>(
+                name: "CreatedDateTime",
+                table: "sdSurveyLabelProcessLabels",
+                type: "datetime2",
+                nullable: false,
+                defaultValueSql: "(getdate())",
+                oldClrType: typeof(System.DateTime),
+                oldType: "datetime",
+                oldDefaultValueSql: "(getdate())");
+
+            migrationBuilder.AlterColumn<System.DateTime>(
+                name: "UpdatedDateTime",
+                table: "sdSurveyLabelProcessLabels",
+                type: "datetime2",
+                nullable: true,
+                defaultValueSql: "(getdate())",
+                oldClrType: typeof(System.DateTime),
+                oldType: "datetime",
+                oldDefaultValueSql: "(getdate())");
+
+            migrationBuilder.AlterColumn<string>(
+                name: "UpdatedUserName",
+                table: "sdSurveyLabelProcessLabels",
+                type: "nvarchar(50)",
+                maxLength: 50,
+                nullable: true,
+                oldClrType: typeof(string),
+                oldType: "nvarchar(50)",
+                oldMaxLength: 50,
+                oldDefaultValue: "");
+
+            migrationBuilder.AlterColumn<System.DateTime>(
+                name: "CreatedDateTime",
+                table: "sdSurveyProcess",
+                type: "datetime2",
+                nullable: true,
+                oldClrType: typeof(System.DateTime),
+                oldType: "datetime",
+                oldNullable: true);
+
+            migrationBuilder.AlterColumn<System.DateTime>(
+                name: "UpdatedDateTime",
+                table: "sdSurveyProcess",
+                type: "datetime2",
+                nullable: true,
+                oldClrType: typeof(System.DateTime),
+                oldType: "datetime",
+                oldNullable: true);
+
+            migrationBuilder.AlterColumn<System.DateTime>(
+                name: "CreatedDateTime",
+                table: "sdSurveyResponse",
+                type: "datetime2",
+                nullable: false,
+                defaultValueSql: "(getdate())",
+                oldClrType: typeof(System.DateTime),
+                oldType: "datetime",
+                oldDefaultValueSql: "(getdate())");
+
+            migrationBuilder.AlterColumn<System.DateTime>(
+                name: "UpdatedDateTime",
+                table: "sdSurveyResponse",
+                type: "datetime2",
+                nullable: true,
+                defaultValueSql: "(getdate())",
+                oldClrType: typeof(System.DateTime),
+                oldType: "datetime",
+                oldDefaultValueSql: "(getdate())");
+
+            migrationBuilder.AlterColumn<string>(
+                name: "UpdatedUserName",
+                table: "sdSurveyResponse",
+                type: "varchar(50)",
+                unicode: false,
+                maxLength: 50,
+                nullable: true,
+                oldClrType: typeof(string),
+                oldType: "varchar(50)",
+                oldUnicode: false,
+                oldMaxLength: 50,
+                oldDefaultValue: "");
+
+            migrationBuilder.AlterColumn<System.DateTime>(
+                name: "CreatedDateTime",
+                table: "sdSurveySession",
+                type: "datetime2",
+                nullable: false,
+                defaultValueSql: "(getdate())",
+                oldClrType: typeof(System.DateTime),
+                oldType: "datetime",
+                oldDefaultValueSql: "(getdate())");
+
+            migrationBuilder.AlterColumn<System.DateTime>(
+                name: "UpdatedDateTime",
+                table: "sdSurveySession",
+                type: "datetime2",
+                nullable: true,
+                defaultValueSql: "(getdate())",
+                oldClrType: typeof(System.DateTime),
+                oldType: "datetime",
+                oldDefaultValueSql: "(getdate())");
+
+            migrationBuilder.AlterColumn<string>(
+                name: "UpdatedUserName",
+                table: "sdSurveySession",
+                type: "nvarchar(50)",
+                maxLength: 50,
+                nullable: true,
+                oldClrType: typeof(string),
+                oldType: "nvarchar(50)",
+                oldMaxLength: 50,
+                oldDefaultValue: "");
+        }
+
         /// <summary>
         /// Reverts the schema to its prior state. Every audit column goes back from datetime2 to
         /// datetime, and most of them from nullable to NOT NULL. SQL Server rejects a NOT NULL

@@ -9,5 +9,20 @@ namespace QuaneRix.RaldaTra.Data.Migrations
     [Migration("20210720201131_Add_email_column_to_Notifications")]
     public partial class Add_email_column_to_Notifications : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.AddColumn<string>(
+                name: "Email",
+                table: "Notifications",
+                type: "nvarchar(max)",
+                nullable: true);
+        }
+
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DropColumn(
+                name: "Email",
+                table: "Notifications");
+        }
     }
 }

@@ -15,6 +15,10 @@ namespace QuaneRix.RaldaTra.Data.Migrations
                 name: "IDX_sdSurveyResponse_SDQuestionId",
                 table: "sdSurveyResponse",
                 column: "SDQuestionId");
+
+            // Composite index leads with DateSubmitted, so it serves date-range filters alone or
+            // with buyer code; a lookup by PrivateLabelBuyerCode alone cannot seek on it.
+            migrationBuilder.Sql("CREATE INDEX IX_DateSubmitted_BuyerCode ON sdSurveyResponse(DateSubmitted, PrivateLabelBuyerCode)");
         }
 
         protected override void Down(MigrationBuilder migrationBuilder)
@@ -24,6 +28,10 @@ namespace QuaneRix.RaldaTra.Data.Migrations
             migrationBuilder.DropIndex(
                 name: "IDX_sdSurveyResponse_SDQuestionId",
                 table: "sdSurveyResponse");
+
+            // Names the same index and table as Up, so rollback fails if it was renamed or already
+            // dropped.
+            migrationBuilder.Sql("DROP INDEX IX_DateSubmitted_BuyerCode ON sdSurveyResponse");
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Migrations;
 using QuaneRix.RaldaTra.Data.Data;
 
@@ -9,6 +10,11 @@ namespace QuaneRix.RaldaTra.Data.Migrations
     [Migration("20210507192250_Adding_indexes_for_contacts_table")]
     public partial class Adding_indexes_for_contacts_table : Migration
     {
+        /// <summary>
+        /// The snapshot's model, which maps the Collateral table that the data operations touch.
+        /// </summary>
+        public override IModel TargetModel => new OpsDbContextModelSnapshot().Model;
+
         /// <summary>
         /// Applies the timestamp refresh for the seventeen seeded Collateral rows first, then adds
         /// the two contact name indexes. The updates and the index creation touch different tables,

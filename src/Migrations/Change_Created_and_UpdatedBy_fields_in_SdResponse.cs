@@ -6,20 +6,8 @@ namespace QuaneRix.RaldaTra.Data.Migrations
 {
     [DbContext(typeof(OpsDbContext))]
     [Migration("20210318162601_Change_Created_and_UpdatedBy_fields_in_SdResponse")]
-    public class Change_Created_and_UpdatedBy_fields_in_SdResponse : Migration
+    public partial class Change_Created_and_UpdatedBy_fields_in_SdResponse : Migration
     {
-        /// <summary>
-        /// Column names come from the entity's property names via nameof, so renaming a property
-        /// changes which column this migration alters.
-        /// </summary>
-        private readonly string _createdDateTime = nameof(SdResponse.CreatedDateTime);
-        private readonly string _updatedUserName = nameof(SdResponse.UpdatedUserName);
-        private readonly string _updatedDateTime = nameof(SdResponse.UpdatedDateTime);
-        /// <summary>
-        /// The table name is a literal and must match the table the entity is mapped to.
-        /// </summary>
-        private readonly string _table = "SD_RESPONSE";
-
         protected override void Up(MigrationBuilder migrationBuilder)
         {
             // datetime2 keeps more fractional-second precision and a wider date range than
@@ -29,7 +17,7 @@ namespace QuaneRix.RaldaTra.Data.Migrations
                 table: _table,
                 type: "datetime2",
                 nullable: false,
-                defaultValue: "GETUTCDATE()",
+                defaultValueSql: "GETUTCDATE()",
                 oldType: "datetime");
 
             // Only nullability changes here; the type stays varchar(50).
@@ -54,7 +42,7 @@ namespace QuaneRix.RaldaTra.Data.Migrations
                 table: _table,
                 type: "datetime",
                 nullable: false,
-                defaultValue: "getdate()",
+                defaultValueSql: "getdate()",
                 oldType: "datetime2");
 
             // SQL Server refuses NOT NULL while any row holds NULL, so rows left without an

@@ -9,7 +9,7 @@ namespace QuaneRix.RaldaTra.Data.Migrations {
         private string[] _tables = {"sdQuestion", "sdQuestionVersion", "sdQuestionAnswer"}; 
 
         /// <summary>
-        /// The constructor has an empty body; this class defines no Up or Down steps.
+        /// The constructor has an empty body.
         /// </summary>
         public Change_Created_and_Updated_columns_in_question_tables()
         {

@@ -9,7 +9,7 @@ namespace QuaneRix.RaldaTra.Data.Migrations
     /// </summary>
     [DbContext(typeof(OpsDbContext))]
     [Migration("20210308153127_Change_Created*_and_Updated*_columns_in_question_tables")]
-    public class Change_Created_and_Updated_columns_in_question_tables : Migration
+    public partial class Change_Created_and_Updated_columns_in_question_tables : Migration
     {
         /// <summary>
         /// These column names are changed the same way in every table below, so each listed table
@@ -18,38 +18,6 @@ namespace QuaneRix.RaldaTra.Data.Migrations
         private const string CreatedDateTime = "CreatedDateTime";
         private const string UpdatedUserName = "UpdatedUserName";
         private const string UpdatedUserDateTime = "UpdatedDateTime";
-
-        /// <summary>
-        /// Up and Down walk this list in order. A table missing any of the columns stops the
-        /// migration at that table.
-        /// </summary>
-        private string[] _tables = {
-            "AddressCheckQuestions",
-            "AddressCheckQuestionVariables",
-            "CounterAddresses",
-            "CounterAddresses",
-            "CounterProducts",
-            "CounterProducts",
-            "DelegationQuestions",
-            "DelegationQuestionVariables",
-            "FinancialAccountQuestions",
-            "FinancialAccountQuestionVariables",
-            "IdentityCheckQuestions",
-            "IdentityCheckQuestionVariables",
-            "IdentityProducts",
-            "IdentityProducts",
-            "JointAccountQuestions",
-            "JointAccountQuestionVariables",
-            "OtherQuestions",
-            "PersonalDetailQuestions",
-            "PersonalDetailQuestionVariables",
-            "Salesloops",
-            "SourceOfFundQuestions",
-            "SourceOfFundQuestionVariables",
-            "StockshareQuestions",
-            "StockshareQuestionVariables",
-            "SuitabilityQuestions" 
-        };
 
         /// <summary>
         /// Moves both timestamps from datetime to datetime2 and lets the updated timestamp and
@@ -64,7 +32,7 @@ namespace QuaneRix.RaldaTra.Data.Migrations
                     table: t,
                     type: "datetime2",
                     nullable: false,
-                    defaultValue: "GETUTCDATE()",
+                    defaultValueSql: "GETUTCDATE()",
                     oldType: "datetime");
 
                 migrationBuilder.AlterColumn<string>(
@@ -96,7 +64,7 @@ namespace QuaneRix.RaldaTra.Data.Migrations
                     table: t,
                     type: "datetime",
                     nullable: false,
-                    defaultValue: "getdate()",
+                    defaultValueSql: "getdate()",
                     oldType: "datetime2");
 
                 migrationBuilder.AlterColumn<string>(

@@ -15,8 +15,6 @@ namespace QuaneRix.RaldaTra.Data.Migrations
         /// </summary>
         const string _createdDateTime = "CreatedDateTime";
 
-        private string[] _tables;
-
         #endregion
 
         #region Methods
@@ -26,7 +24,7 @@ namespace QuaneRix.RaldaTra.Data.Migrations
             // Each listed table has its CreatedDateTime column altered from datetime to datetime2,
             // with a UTC default.
             foreach (var t in _tables)
-                migrationBuilder.AlterColumn<string>(_createdDateTime, t, "datetime2", defaultValue: "GETUTCDATE()", oldType: "datetime");
+                migrationBuilder.AlterColumn<string>(_createdDateTime, t, "datetime2", defaultValueSql: "GETUTCDATE()", oldType: "datetime");
         }
 
         protected override void Down(MigrationBuilder migrationBuilder)
@@ -34,7 +32,7 @@ namespace QuaneRix.RaldaTra.Data.Migrations
             // This reverses Up for the same tables and restores the local-time default, so it must
             // stay a mirror of Up.
             foreach (var t in _tables)
-                migrationBuilder.AlterColumn<string>(_createdDateTime, t, "datetime", defaultValue: "getdate()", oldType: "datetime2");
+                migrationBuilder.AlterColumn<string>(_createdDateTime, t, "datetime", defaultValueSql: "getdate()", oldType: "datetime2");
         }
 
         #endregion

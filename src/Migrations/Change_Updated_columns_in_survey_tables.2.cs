@@ -1,11 +1,7 @@
 using Microsoft.EntityFrameworkCore.Migrations;
-using Microsoft.EntityFrameworkCore.Infrastructure;
-using QuaneRix.RaldaTra.Data.Data;
 
 namespace QuaneRix.RaldaTra.Data.Migrations
 {
-    [DbContext (typeof (OpsDbContext))]
-    [Migration ("20210305203900_Change_Updated*_columns_in_survey_tables")]
     public partial class Change_Updated_columns_in_survey_tables : Migration
     {
         /// <summary>

@@ -10,7 +10,6 @@ namespace QuaneRix.RaldaTra.Data.Migrations
     {
         private const string UpdatedUserName = "UpdatedUserName";
         private const string UpdatedUserDateTime = "UpdatedDateTime";
-        private string[] _tables;
 
         protected override void Up(MigrationBuilder migrationBuilder)
         {

@@ -9,7 +9,7 @@ namespace QuaneRix.RaldaTra.Data.Tests
 {
     public class OpsDbContextTests
     {
-        private static OpsDbContext SqlServerContext() =>
+        internal static OpsDbContext SqlServerContext() =>
             new(new DbContextOptionsBuilder<OpsDbContext>().UseSqlServer("Server=unused").Options);
 
         [Fact]

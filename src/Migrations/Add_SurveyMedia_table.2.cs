@@ -1,8 +1,0 @@
-using Microsoft.EntityFrameworkCore.Migrations;
-
-namespace QuaneRix.RaldaTra.Data.Migrations
-{
-    public partial class Add_SurveyMedia_table : Microsoft.EntityFrameworkCore.Migrations.Migration
-    {
-    }
-}

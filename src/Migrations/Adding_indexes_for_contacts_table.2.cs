@@ -1,8 +1,0 @@
-using Microsoft.EntityFrameworkCore.Migrations;
-
-namespace QuaneRix.RaldaTra.Data.Migrations
-{
-    public partial class Adding_indexes_for_contacts_table: Migration
-    {
-    }
-}
