@@ -68,8 +68,8 @@ namespace QuaneRix.RaldaTra.Data {
             T? returnObject = default;
             while (result.Read()) {
                 // Only the first column is read; with several rows the last one wins, and zero
-                // rows return default(T).
-                returnObject = (T) result.GetValue(0);
+                // rows or a NULL value return default(T).
+                returnObject = result.IsDBNull(0) ? default : (T) result.GetValue(0);
             }
             return returnObject;
         }

@@ -71,6 +71,8 @@ namespace QuaneRix.RaldaTra.Data.Tests
                 "SELECT 1, 10 UNION ALL SELECT 2, 20 ORDER BY 1"));
             Assert.Equal(0L, db.RawSqlQueryWithSingleReturnValue<long>("SELECT 1 WHERE 0"));
             Assert.Null(db.RawSqlQueryWithSingleReturnValue<string>("SELECT 'a' WHERE 0"));
+            // A NULL value, as an aggregate over no rows gives, returns default(T) too.
+            Assert.Equal(0L, db.RawSqlQueryWithSingleReturnValue<long>("SELECT MAX(CampaignId) FROM Campaign"));
         }
     }
 }
