@@ -17,7 +17,7 @@ namespace QuaneRix.RaldaTra.Data.Migrations
         /// </summary>
         private const string CreatedDateTime = "CreatedDateTime";
         private const string UpdatedUserName = "UpdatedUserName";
-        private const string UpdatedUserDateTime = "UpdatedDateTime";
+        private const string UpdatedDateTime = "UpdatedDateTime";
 
         /// <summary>
         /// Moves both timestamps from datetime to datetime2 and lets the updated timestamp and
@@ -41,9 +41,8 @@ namespace QuaneRix.RaldaTra.Data.Migrations
                     type: "varchar(50)",
                     nullable: true);
 
-                // The constant holds "UpdatedDateTime", so that is the column altered here.
                 migrationBuilder.AlterColumn<string>(
-                    name: UpdatedUserDateTime,
+                    name: UpdatedDateTime,
                     table: t,
                     type: "datetime2",
                     nullable: true,
@@ -74,7 +73,7 @@ namespace QuaneRix.RaldaTra.Data.Migrations
                     nullable: false);
 
                 migrationBuilder.AlterColumn<string>(
-                    name: UpdatedUserDateTime,
+                    name: UpdatedDateTime,
                     table: t,
                     type: "datetime",
                     nullable: false,

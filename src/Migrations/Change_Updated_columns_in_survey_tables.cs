@@ -9,7 +9,7 @@ namespace QuaneRix.RaldaTra.Data.Migrations
     public partial class Change_Updated_columns_in_survey_tables : Migration
     {
         private const string UpdatedUserName = "UpdatedUserName";
-        private const string UpdatedUserDateTime = "UpdatedDateTime";
+        private const string UpdatedDateTime = "UpdatedDateTime";
 
         protected override void Up(MigrationBuilder migrationBuilder)
         {
@@ -20,7 +20,7 @@ namespace QuaneRix.RaldaTra.Data.Migrations
                 migrationBuilder.AlterColumn<string>(UpdatedUserName, t, "varchar(50)", nullable: true);
                 // datetime2 has finer fractions of a second and a wider date range than datetime,
                 // so existing values convert without loss.
-                migrationBuilder.AlterColumn<string>(UpdatedUserDateTime, t, "datetime2", nullable: true, oldType: "datetime");
+                migrationBuilder.AlterColumn<string>(UpdatedDateTime, t, "datetime2", nullable: true, oldType: "datetime");
             }
         }
 
@@ -33,7 +33,7 @@ namespace QuaneRix.RaldaTra.Data.Migrations
                 migrationBuilder.AlterColumn<string>(UpdatedUserName, t, "varchar(50)");
                 // Converting back to datetime rounds the fractions and fails for dates before
                 // 1753.
-                migrationBuilder.AlterColumn<string>(UpdatedUserDateTime, t, "datetime", oldType: "datetime2");
+                migrationBuilder.AlterColumn<string>(UpdatedDateTime, t, "datetime", oldType: "datetime2");
             }
         }
     }
