@@ -9,10 +9,6 @@ namespace QuaneRix.RaldaTra.Data.Migrations
     [Migration("20210820160000_Add EmailSubject to EmailRecord")]
     public partial class AddEmailSubjecttoEmailRecord : Migration
     {
-        public AddEmailSubjecttoEmailRecord()
-        {
-        }
-
         protected override void Up(MigrationBuilder migrationBuilder)
         {
             migrationBuilder.AddColumn<string>(

@@ -8,10 +8,6 @@ namespace QuaneRix.RaldaTra.Data.Migrations
     [Migration("20211105150000_Add SurveyTerminationMessage to Campaign")]
     public partial class AddSurveyTerminationMessagetoCampaign : Migration
     {
-        public AddSurveyTerminationMessagetoCampaign()
-        {
-        }
-
         protected override void Up(MigrationBuilder migrationBuilder)
         {
             migrationBuilder.AddColumn<string>(

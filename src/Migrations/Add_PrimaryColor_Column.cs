@@ -7,14 +7,6 @@ namespace QuaneRix.RaldaTra.Data.Migrations {
     [DbContext(typeof(OpsDbContext))]
     [Migration("20210316041602_Add_PrimaryColor_Column")]
     public partial class Add_PrimaryColor_Column : Migration {
-        /// <summary>
-        /// Empty constructor; EF finds the migration through the DbContext and Migration
-        /// attributes.
-        /// </summary>
-        public Add_PrimaryColor_Column()
-        {
-        }
-
         protected override void Up(MigrationBuilder migrationBuilder)
         {
             migrationBuilder.AddColumn<string>(

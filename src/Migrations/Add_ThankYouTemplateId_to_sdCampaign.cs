@@ -10,14 +10,6 @@ namespace QuaneRix.RaldaTra.Data.Migrations
     [Migration("20211106150000_Add_ThankYouTemplateId_to_sdCampaign")]
     public partial class Add_ThankYouTemplateId_to_sdCampaign : Migration
     {
-        /// <summary>
-        /// EF Core's migrations tooling creates this class by reflection, so a public parameterless
-        /// constructor must remain.
-        /// </summary>
-        public Add_ThankYouTemplateId_to_sdCampaign()
-        {
-        }
-
         protected override void Up(MigrationBuilder migrationBuilder)
         {
             migrationBuilder.AddColumn<int>(

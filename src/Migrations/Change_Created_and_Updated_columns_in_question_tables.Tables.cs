@@ -7,13 +7,5 @@ namespace QuaneRix.RaldaTra.Data.Migrations {
         /// changes.
         /// </summary>
         private string[] _tables = {"sdQuestion", "sdQuestionVersion", "sdQuestionAnswer"}; 
-
-        /// <summary>
-        /// The constructor has an empty body.
-        /// </summary>
-        public Change_Created_and_Updated_columns_in_question_tables()
-        {
-        
-}
     }
 }

@@ -23,12 +23,5 @@ namespace QuaneRix.RaldaTra.Data.Migrations
                 "sdSurveyResponse",
                 "sdSurveySession"
             };
-
-        /// <summary>
-        /// Constructor does nothing.
-        /// </summary>
-        public Change_Created_columns_in_survey_tables()
-        {
-        }
     }
 }
