@@ -32,7 +32,7 @@ namespace QuaneRix.RaldaTra.Data {
         public static List<T> RawSqlQuery<T>(this DbContext db, string query) {
             // Rows are buffered as ExpandoObjects first, then copied onto new T instances by
             // matching column names.
-            return db.RawSqlQuery(query).ToList().Select(result => ToStatic<T>(result)).Cast<T>().Select(t => t).ToList();
+            return db.RawSqlQuery(query).Select(result => ToStatic<T>(result)).Cast<T>().ToList();
         }
 
         public static IEnumerable<dynamic> RawSqlQuery(this DbContext db, string query) {
@@ -44,13 +44,12 @@ namespace QuaneRix.RaldaTra.Data {
             List<dynamic> entities = new();
 
             while (result.Read()) {
-                var returnObject = new ExpandoObject();
+                IDictionary<string, object?> returnObject = new ExpandoObject();
                 // Column names are read again for every row; duplicate names in the result keep
                 // only the last column's value.
                 var columns = Enumerable.Range(0, result.FieldCount).Select(result.GetName).ToList();
-                var (dataReader, to) = ((IDataRecord) result, (IDictionary<string,object?>) returnObject);
                 foreach (var column in columns) {
-                    to[column] = dataReader[column];
+                    returnObject[column] = result[column];
                 }
                 entities.Add(returnObject);
             }
@@ -63,7 +62,7 @@ namespace QuaneRix.RaldaTra.Data {
             command.CommandText = query;
             command.CommandType = CommandType.Text;
             db.Database.OpenConnection();
-            using DbDataReader? result = command.ExecuteReader();
+            using DbDataReader result = command.ExecuteReader();
 
             T? returnObject = default;
             while (result.Read()) {
@@ -80,10 +79,7 @@ namespace QuaneRix.RaldaTra.Data {
         /// </summary>
         private static T ToStatic<T>(ExpandoObject expando) {
             T instance = Activator.CreateInstance<T>();
-            if (expando is not IDictionary<string, object?> expandoDic) {
-                return instance;
-            }
-            foreach (var (field, val) in expandoDic) {
+            foreach (var (field, val) in expando) {
                 // Name match is case-sensitive, so a column "id" does not fill a property "Id".
                 PropertyInfo? prop = instance!.GetType().GetProperty(field);
                 if (prop is not null && val != DBNull.Value) {
